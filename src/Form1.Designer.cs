@@ -748,5 +748,183 @@ namespace CALVIVIA
             // guna2Button84
             this.guna2Button84.BackColor = Color.Transparent;
         }
+
+        /// <summary>
+        /// Creates the controls, configures them through the parts and sets up the form.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panelsettings = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2Button68 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel48 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2ToggleSwitch42 = new Guna.UI2.WinForms.Guna2ToggleSwitch();
+            this.guna2HtmlLabel73 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button70 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel53 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2ToggleSwitch43 = new Guna.UI2.WinForms.Guna2ToggleSwitch();
+            this.guna2HtmlLabel74 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button74 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2HtmlLabel75 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.emulatersettings = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2Panel56 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton6 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel77 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button69 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel57 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton5 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel78 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button72 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2HtmlLabel79 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.memorysettings = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2Panel60 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton4 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel82 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button78 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel61 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton1 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel83 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button79 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel58 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton2 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel76 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button67 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel59 = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2CustomRadioButton3 = new Guna.UI2.WinForms.Guna2CustomRadioButton();
+            this.guna2HtmlLabel80 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button76 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2HtmlLabel81 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.statuspanel = new Guna.UI2.WinForms.Guna2Panel();
+            this.userinfo = new Guna.UI2.WinForms.Guna2Panel();
+            this.guna2Panel66 = new Guna.UI2.WinForms.Guna2Panel();
+            this.cpu = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel91 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button86 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel63 = new Guna.UI2.WinForms.Guna2Panel();
+            this.ram = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel88 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button83 = new Guna.UI2.WinForms.Guna2Button();
+            this.guna2Panel64 = new Guna.UI2.WinForms.Guna2Panel();
+            this.pcname = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel89 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2Button84 = new Guna.UI2.WinForms.Guna2Button();
+            this.SuspendLayout();
+            this.InitializeComponentPart7();
+
+            // guna2Button68 (third row frame of PANEL SETTINGS)
+            this.guna2Button68.Location = new Point(8, 132);
+
+            // guna2Button84 (PC Name row frame)
+            this.guna2Button84.BorderColor = Color.FromArgb(28, 28, 28);
+            this.guna2Button84.BorderRadius = 10;
+            this.guna2Button84.BorderThickness = 1;
+            this.guna2Button84.DisabledState.BorderColor = Color.DarkGray;
+            this.guna2Button84.DisabledState.CustomBorderColor = Color.DarkGray;
+            this.guna2Button84.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            this.guna2Button84.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            this.guna2Button84.FillColor = Color.FromArgb(16, 16, 16);
+            this.guna2Button84.Font = new Font("Segoe UI Black", 11.25F, FontStyle.Bold);
+            this.guna2Button84.ForeColor = Color.Red;
+            this.guna2Button84.HoverState.BorderColor = Color.FromArgb(28, 28, 28);
+            this.guna2Button84.HoverState.CustomBorderColor = Color.FromArgb(22, 22, 24);
+            this.guna2Button84.HoverState.FillColor = Color.FromArgb(16, 16, 16);
+            this.guna2Button84.HoverState.ForeColor = Color.FromArgb(22, 22, 24);
+            this.guna2Button84.Location = new Point(9, 225);
+            this.guna2Button84.Name = "guna2Button84";
+            this.guna2Button84.PressedColor = Color.FromArgb(16, 16, 16);
+            this.guna2Button84.ShadowDecoration.BorderRadius = 10;
+            this.guna2Button84.ShadowDecoration.Depth = 100;
+            this.guna2Button84.ShadowDecoration.Enabled = true;
+            this.guna2Button84.ShadowDecoration.Shadow = new Padding(0, 0, 4, 4);
+            this.guna2Button84.Size = new Size(498, 35);
+            this.guna2Button84.TabIndex = 67;
+
+            // panelsettings
+            this.panelsettings.BackColor = Color.FromArgb(15, 15, 15);
+            this.panelsettings.Controls.Add(this.guna2Button68);
+            this.panelsettings.Controls.Add(this.guna2Panel48);
+            this.panelsettings.Controls.Add(this.guna2Button70);
+            this.panelsettings.Controls.Add(this.guna2Panel53);
+            this.panelsettings.Controls.Add(this.guna2Button74);
+            this.panelsettings.Controls.Add(this.guna2HtmlLabel75);
+            this.panelsettings.Location = new Point(226, 51);
+            this.panelsettings.Name = "panelsettings";
+            this.panelsettings.Size = new Size(248, 176);
+            this.panelsettings.TabIndex = 22;
+
+            // Form1
+            this.BackColor = Color.FromArgb(10, 10, 10);
+            this.ClientSize = new Size(750, 510);
+            this.Controls.Add(this.panelsettings);
+            this.Controls.Add(this.emulatersettings);
+            this.Controls.Add(this.memorysettings);
+            this.Controls.Add(this.statuspanel);
+            this.Controls.Add(this.userinfo);
+            this.Name = "Form1";
+            this.Text = "CALVIVIA";
+            this.ResumeLayout(false);
+        }
+
+        private Guna.UI2.WinForms.Guna2Panel panelsettings;
+        private Guna.UI2.WinForms.Guna2Button guna2Button68;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel48;
+        private Guna.UI2.WinForms.Guna2ToggleSwitch guna2ToggleSwitch42;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel73;
+        private Guna.UI2.WinForms.Guna2Button guna2Button70;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel53;
+        private Guna.UI2.WinForms.Guna2ToggleSwitch guna2ToggleSwitch43;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel74;
+        private Guna.UI2.WinForms.Guna2Button guna2Button74;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel75;
+        private Guna.UI2.WinForms.Guna2Panel emulatersettings;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel56;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton6;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel77;
+        private Guna.UI2.WinForms.Guna2Button guna2Button69;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel57;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton5;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel78;
+        private Guna.UI2.WinForms.Guna2Button guna2Button72;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel79;
+        private Guna.UI2.WinForms.Guna2Panel memorysettings;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel60;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton4;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel82;
+        private Guna.UI2.WinForms.Guna2Button guna2Button78;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel61;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel83;
+        private Guna.UI2.WinForms.Guna2Button guna2Button79;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel58;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton2;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel76;
+        private Guna.UI2.WinForms.Guna2Button guna2Button67;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel59;
+        private Guna.UI2.WinForms.Guna2CustomRadioButton guna2CustomRadioButton3;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel80;
+        private Guna.UI2.WinForms.Guna2Button guna2Button76;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel81;
+        private Guna.UI2.WinForms.Guna2Panel statuspanel;
+        private Guna.UI2.WinForms.Guna2Panel userinfo;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel66;
+        private Guna.UI2.WinForms.Guna2HtmlLabel cpu;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel91;
+        private Guna.UI2.WinForms.Guna2Button guna2Button86;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel63;
+        private Guna.UI2.WinForms.Guna2HtmlLabel ram;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel88;
+        private Guna.UI2.WinForms.Guna2Button guna2Button83;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel64;
+        private Guna.UI2.WinForms.Guna2HtmlLabel pcname;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel89;
+        private Guna.UI2.WinForms.Guna2Button guna2Button84;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel65;
+        private Guna.UI2.WinForms.Guna2Button guna2Button85;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel62;
+        private Guna.UI2.WinForms.Guna2Button guna2Button82;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel55;
+        private Guna.UI2.WinForms.Guna2Button guna2Button81;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel85;
+        private Guna.UI2.WinForms.Guna2Panel guna2Panel54;
+        private Guna.UI2.WinForms.Guna2Button guna2Button80;
     }
 }
