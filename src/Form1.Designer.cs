@@ -807,6 +807,7 @@ namespace CALVIVIA
             this.pcname = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.guna2HtmlLabel89 = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.guna2Button84 = new Guna.UI2.WinForms.Guna2Button();
+            this.status = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.SuspendLayout();
             this.InitializeComponentPart7();
 
@@ -837,6 +838,14 @@ namespace CALVIVIA
             this.guna2Button84.ShadowDecoration.Shadow = new Padding(0, 0, 4, 4);
             this.guna2Button84.Size = new Size(498, 35);
             this.guna2Button84.TabIndex = 67;
+
+            // status
+            this.status.BackColor = Color.Transparent;
+            this.status.Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.status.ForeColor = Color.Gray;
+            this.status.Location = new Point(10, 12);
+            this.status.Name = "status";
+            this.statuspanel.Controls.Add(this.status);
 
             // panelsettings
             this.panelsettings.BackColor = Color.FromArgb(15, 15, 15);
@@ -917,6 +926,7 @@ namespace CALVIVIA
         private Guna.UI2.WinForms.Guna2HtmlLabel pcname;
         private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel89;
         private Guna.UI2.WinForms.Guna2Button guna2Button84;
+        private Guna.UI2.WinForms.Guna2HtmlLabel status;
         private Guna.UI2.WinForms.Guna2Panel guna2Panel65;
         private Guna.UI2.WinForms.Guna2Button guna2Button85;
         private Guna.UI2.WinForms.Guna2Panel guna2Panel62;

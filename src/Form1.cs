@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Guna.UI2.WinForms;
 
 namespace CALVIVIA
 {
@@ -10,8 +11,30 @@ namespace CALVIVIA
             InitializeComponent();
         }
 
+        private Guna2CustomRadioButton[] MemoryOptions => new[] { guna2CustomRadioButton3, guna2CustomRadioButton2, guna2CustomRadioButton1, guna2CustomRadioButton4 };
+
+        /// <summary>Shows a change of setting in the status panel, unless Mute Panel is on.</summary>
+        private void Report(string text)
+        {
+            if (!guna2ToggleSwitch42.Checked)
+                status.Text = text;
+        }
+
+        /// <summary>When <paramref name="chosen"/> becomes checked, unchecks the rest of its group and reports it.</summary>
+        private void Choose(Guna2CustomRadioButton chosen, Guna2HtmlLabel label, params Guna2CustomRadioButton[] group)
+        {
+            if (!chosen.Checked)
+                return;
+            foreach (var option in group)
+                if (option != chosen)
+                    option.Checked = false;
+            Report(label.Text + " selected");
+        }
+
         private void guna2ToggleSwitch42_CheckedChanged(object sender, EventArgs e)
         {
+            if (guna2ToggleSwitch42.Checked)
+                status.Text = "";
         }
 
         private void guna2ToggleSwitch43_CheckedChanged(object sender, EventArgs e)
@@ -20,14 +43,17 @@ namespace CALVIVIA
 
         private void guna2CustomRadioButton6_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton6, guna2HtmlLabel77, guna2CustomRadioButton5);
         }
 
         private void guna2HtmlLabel77_Click(object sender, EventArgs e)
         {
+            guna2CustomRadioButton6.Checked = true;
         }
 
         private void guna2CustomRadioButton5_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton5, guna2HtmlLabel78, guna2CustomRadioButton6);
         }
 
         private void guna2Panel55_Paint(object sender, PaintEventArgs e)
@@ -40,10 +66,12 @@ namespace CALVIVIA
 
         private void guna2CustomRadioButton4_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton4, guna2HtmlLabel82, MemoryOptions);
         }
 
         private void guna2Button78_Click(object sender, EventArgs e)
         {
+            guna2CustomRadioButton4.Checked = true;
         }
 
         private void guna2Panel61_Paint(object sender, PaintEventArgs e)
@@ -52,18 +80,22 @@ namespace CALVIVIA
 
         private void guna2CustomRadioButton1_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton1, guna2HtmlLabel83, MemoryOptions);
         }
 
         private void guna2Button79_Click(object sender, EventArgs e)
         {
+            guna2CustomRadioButton1.Checked = true;
         }
 
         private void guna2CustomRadioButton2_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton2, guna2HtmlLabel76, MemoryOptions);
         }
 
         private void guna2CustomRadioButton3_CheckedChanged(object sender, EventArgs e)
         {
+            Choose(guna2CustomRadioButton3, guna2HtmlLabel80, MemoryOptions);
         }
 
         private void guna2Panel35_Paint(object sender, PaintEventArgs e)

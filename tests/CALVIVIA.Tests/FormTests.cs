@@ -28,6 +28,14 @@ namespace CALVIVIA.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Clicks a control as the mouse would: through its OnClick.</summary>
+        private void Click(string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(name), new object[] { EventArgs.Empty });
+        }
+
+        private string Status => Find<Control>("status").Text;
+
         private bool Checked(string name)
         {
             return Find<Guna2CustomRadioButton>(name).Checked;
@@ -42,6 +50,47 @@ namespace CALVIVIA.Tests
             Assert.True(Checked("guna2CustomRadioButton3"));
             Assert.False(Checked("guna2CustomRadioButton6"));
             Assert.False(Checked("guna2CustomRadioButton1"));
+        }
+
+        [Fact]
+        public void EmulatorChoiceIsExclusive()
+        {
+            Click("guna2CustomRadioButton6");
+            Assert.True(Checked("guna2CustomRadioButton6"));
+            Assert.False(Checked("guna2CustomRadioButton5"));
+            Click("guna2CustomRadioButton5");
+            Assert.False(Checked("guna2CustomRadioButton6"));
+            Click("guna2HtmlLabel77");
+            Assert.True(Checked("guna2CustomRadioButton6"));
+            Assert.False(Checked("guna2CustomRadioButton5"));
+        }
+
+        [Fact]
+        public void MemoryChoiceIsExclusive()
+        {
+            var options = new[] { "guna2CustomRadioButton3", "guna2CustomRadioButton2", "guna2CustomRadioButton1", "guna2CustomRadioButton4" };
+            foreach (var (click, chosen) in new[] { ("guna2CustomRadioButton2", 1), ("guna2Button79", 2), ("guna2Button78", 3), ("guna2CustomRadioButton3", 0) })
+            {
+                Click(click);
+                for (int i = 0; i < options.Length; i++)
+                    Assert.Equal(i == chosen, Checked(options[i]));
+            }
+        }
+
+        [Fact]
+        public void StatusReportsChangesUnlessMuted()
+        {
+            Assert.Equal("", Status);
+            Click("guna2CustomRadioButton6");
+            Assert.Equal("32bit Emulator selected", Status);
+            Click("guna2ToggleSwitch42");
+            Assert.Equal("", Status);
+            Click("guna2CustomRadioButton2");
+            Assert.True(Checked("guna2CustomRadioButton2"));
+            Assert.Equal("", Status);
+            Click("guna2ToggleSwitch42");
+            Click("guna2Button79");
+            Assert.Equal("Nolag Memory selected", Status);
         }
     }
 }
