@@ -1,11 +1,17 @@
 using System;
 using System.Windows.Forms;
+using DiscordRPC;
 using Guna.UI2.WinForms;
 
 namespace CALVIVIA
 {
     public partial class Form1 : Form
     {
+        // A stand-in value: the program's own application id is not in this code.
+        private const string DiscordApplicationId = "1107005342432968744";
+
+        private DiscordRpcClient discord;
+
         public Form1()
         {
             InitializeComponent();
@@ -39,6 +45,19 @@ namespace CALVIVIA
 
         private void guna2ToggleSwitch43_CheckedChanged(object sender, EventArgs e)
         {
+            if (guna2ToggleSwitch43.Checked)
+            {
+                discord = new DiscordRpcClient(DiscordApplicationId);
+                discord.Initialize();
+                discord.SetPresence(new RichPresence { Details = Text, Timestamps = Timestamps.Now });
+                Report(guna2HtmlLabel74.Text + " on");
+            }
+            else
+            {
+                discord.Dispose();
+                discord = null;
+                Report(guna2HtmlLabel74.Text + " off");
+            }
         }
 
         private void guna2CustomRadioButton6_CheckedChanged(object sender, EventArgs e)

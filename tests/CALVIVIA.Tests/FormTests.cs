@@ -1,7 +1,12 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using DiscordRPC;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -91,6 +96,25 @@ namespace CALVIVIA.Tests
             Click("guna2ToggleSwitch42");
             Click("guna2Button79");
             Assert.Equal("Nolag Memory selected", Status);
+        }
+
+        [Fact]
+        public void DiscordRpcShowsThePresenceUntilTurnedOff()
+        {
+            var log = Path.Combine(Environment.GetEnvironmentVariable("XDG_RUNTIME_DIR"), "discord-ipc.log");
+            Click("guna2ToggleSwitch43");
+            Assert.Equal("Discord RPC on", Status);
+            Func<bool> shown = () => File.ReadAllLines(log).Any(line => (string)JObject.Parse(line)["details"] == form.Text);
+            for (var deadline = DateTime.Now.AddSeconds(15); !shown() && DateTime.Now < deadline;)
+                Thread.Sleep(100);
+            Assert.True(shown());
+
+            var discord = typeof(Form1).GetField("discord", BindingFlags.Instance | BindingFlags.NonPublic);
+            var client = (DiscordRpcClient)discord.GetValue(form);
+            Click("guna2ToggleSwitch43");
+            Assert.True(client.IsDisposed);
+            Assert.Null(discord.GetValue(form));
+            Assert.Equal("Discord RPC off", Status);
         }
     }
 }
