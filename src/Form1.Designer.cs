@@ -808,6 +808,8 @@ namespace CALVIVIA
             this.guna2HtmlLabel89 = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.guna2Button84 = new Guna.UI2.WinForms.Guna2Button();
             this.status = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.settingsbutton = new Guna.UI2.WinForms.Guna2Button();
+            this.userinfobutton = new Guna.UI2.WinForms.Guna2Button();
             this.SuspendLayout();
             this.InitializeComponentPart7();
 
@@ -860,6 +862,36 @@ namespace CALVIVIA
             this.panelsettings.Size = new Size(248, 176);
             this.panelsettings.TabIndex = 22;
 
+            // settingsbutton
+            this.settingsbutton.BackColor = Color.Transparent;
+            this.settingsbutton.BorderColor = Color.FromArgb(28, 28, 28);
+            this.settingsbutton.BorderRadius = 10;
+            this.settingsbutton.BorderThickness = 1;
+            this.settingsbutton.FillColor = Color.FromArgb(16, 16, 16);
+            this.settingsbutton.Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.settingsbutton.ForeColor = Color.Gray;
+            this.settingsbutton.Location = new Point(12, 51);
+            this.settingsbutton.Name = "settingsbutton";
+            this.settingsbutton.Size = new Size(195, 40);
+            this.settingsbutton.TabIndex = 20;
+            this.settingsbutton.Text = "SETTINGS";
+            this.settingsbutton.Click += new System.EventHandler(this.settingsbutton_Click);
+
+            // userinfobutton
+            this.userinfobutton.BackColor = Color.Transparent;
+            this.userinfobutton.BorderColor = Color.FromArgb(28, 28, 28);
+            this.userinfobutton.BorderRadius = 10;
+            this.userinfobutton.BorderThickness = 1;
+            this.userinfobutton.FillColor = Color.FromArgb(16, 16, 16);
+            this.userinfobutton.Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.userinfobutton.ForeColor = Color.Gray;
+            this.userinfobutton.Location = new Point(12, 101);
+            this.userinfobutton.Name = "userinfobutton";
+            this.userinfobutton.Size = new Size(195, 40);
+            this.userinfobutton.TabIndex = 21;
+            this.userinfobutton.Text = "USER INFO";
+            this.userinfobutton.Click += new System.EventHandler(this.userinfobutton_Click);
+
             // Form1
             this.BackColor = Color.FromArgb(10, 10, 10);
             this.ClientSize = new Size(750, 510);
@@ -868,8 +900,11 @@ namespace CALVIVIA
             this.Controls.Add(this.memorysettings);
             this.Controls.Add(this.statuspanel);
             this.Controls.Add(this.userinfo);
+            this.Controls.Add(this.settingsbutton);
+            this.Controls.Add(this.userinfobutton);
             this.Name = "Form1";
             this.Text = "CALVIVIA";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.ResumeLayout(false);
         }
 
@@ -927,6 +962,8 @@ namespace CALVIVIA
         private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel89;
         private Guna.UI2.WinForms.Guna2Button guna2Button84;
         private Guna.UI2.WinForms.Guna2HtmlLabel status;
+        private Guna.UI2.WinForms.Guna2Button settingsbutton;
+        private Guna.UI2.WinForms.Guna2Button userinfobutton;
         private Guna.UI2.WinForms.Guna2Panel guna2Panel65;
         private Guna.UI2.WinForms.Guna2Button guna2Button85;
         private Guna.UI2.WinForms.Guna2Panel guna2Panel62;

@@ -1,7 +1,10 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DiscordRPC;
 using Guna.UI2.WinForms;
+using Microsoft.VisualBasic.Devices;
+using Microsoft.Win32;
 
 namespace CALVIVIA
 {
@@ -15,6 +18,34 @@ namespace CALVIVIA
         public Form1()
         {
             InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            pcname.Text = Environment.MachineName;
+            ram.Text = Math.Round(new ComputerInfo().TotalPhysicalMemory / 1073741824.0) + " GB";
+            using (var processor = Registry.LocalMachine.OpenSubKey(@"HARDWARE\DESCRIPTION\System\CentralProcessor\0"))
+                cpu.Text = processor.GetValue("ProcessorNameString").ToString().Trim();
+        }
+
+        private void settingsbutton_Click(object sender, EventArgs e)
+        {
+            ShowSettings(true);
+        }
+
+        private void userinfobutton_Click(object sender, EventArgs e)
+        {
+            userinfo.Location = new Point(219, 51);
+            userinfo.Size = new Size(517, 360);
+            userinfo.BringToFront();
+            ShowSettings(false);
+        }
+
+        /// <summary>Shows the settings groups, or the user info page in their place.</summary>
+        private void ShowSettings(bool settings)
+        {
+            userinfo.Visible = !settings;
+            panelsettings.Visible = emulatersettings.Visible = memorysettings.Visible = settings;
         }
 
         private Guna2CustomRadioButton[] MemoryOptions => new[] { guna2CustomRadioButton3, guna2CustomRadioButton2, guna2CustomRadioButton1, guna2CustomRadioButton4 };

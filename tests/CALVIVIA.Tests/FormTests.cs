@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,6 +7,7 @@ using System.Threading;
 using DiscordRPC;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
+using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -46,11 +48,12 @@ namespace CALVIVIA.Tests
             return Find<Guna2CustomRadioButton>(name).Checked;
         }
 
+        private static readonly string[] SettingsGroups = { "panelsettings", "emulatersettings", "memorysettings" };
+
         [Fact]
         public void OpensOnItsSettingsPage()
         {
-            foreach (var name in new[] { "panelsettings", "emulatersettings", "memorysettings", "statuspanel" })
-                Assert.True(Find<Control>(name).Visible, name);
+            Assert.All(SettingsGroups.Concat(new[] { "statuspanel" }), name => Assert.True(Find<Control>(name).Visible, name));
             Assert.True(Checked("guna2CustomRadioButton5"));
             Assert.True(Checked("guna2CustomRadioButton3"));
             Assert.False(Checked("guna2CustomRadioButton6"));
@@ -115,6 +118,29 @@ namespace CALVIVIA.Tests
             Assert.True(client.IsDisposed);
             Assert.Null(discord.GetValue(form));
             Assert.Equal("Discord RPC off", Status);
+        }
+
+        [Fact]
+        public void UserInfoShowsThisMachine()
+        {
+            Assert.Equal(Environment.MachineName, Find<Control>("pcname").Text);
+            var kilobytes = long.Parse(File.ReadLines("/proc/meminfo").First().Split((char[])null, StringSplitOptions.RemoveEmptyEntries)[1]);
+            Assert.Equal(Math.Round(kilobytes / 1048576.0) + " GB", Find<Control>("ram").Text);
+            var processor = Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DESCRIPTION\System\CentralProcessor\0", "ProcessorNameString", null);
+            Assert.Equal(processor.ToString().Trim(), Find<Control>("cpu").Text);
+        }
+
+        [Fact]
+        public void UserInfoAndSettingsButtonsSwitchPages()
+        {
+            var userinfo = Find<Control>("userinfo");
+            Click("userinfobutton");
+            Assert.True(userinfo.Visible);
+            Assert.Equal(new Rectangle(219, 51, 517, 360), userinfo.Bounds);
+            Assert.All(SettingsGroups, name => Assert.False(Find<Control>(name).Visible));
+            Click("settingsbutton");
+            Assert.False(userinfo.Visible);
+            Assert.All(SettingsGroups, name => Assert.True(Find<Control>(name).Visible));
         }
     }
 }
