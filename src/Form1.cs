@@ -11,7 +11,7 @@ namespace CALVIVIA
     public partial class Form1 : Form
     {
         // A stand-in value: the program's own application id is not in this code.
-        private const string DiscordApplicationId = "1107005342432968744";
+        private const string DiscordApplicationId = "000000000000000000";
 
         private DiscordRpcClient discord;
 
