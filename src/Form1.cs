@@ -81,14 +81,13 @@ namespace CALVIVIA
                 discord = new DiscordRpcClient(DiscordApplicationId);
                 discord.Initialize();
                 discord.SetPresence(new RichPresence { Details = Text, Timestamps = Timestamps.Now });
-                Report(guna2HtmlLabel74.Text + " on");
             }
             else
             {
                 discord.Dispose();
                 discord = null;
-                Report(guna2HtmlLabel74.Text + " off");
             }
+            Report(guna2HtmlLabel74.Text + (guna2ToggleSwitch43.Checked ? " on" : " off"));
         }
 
         private void guna2CustomRadioButton6_CheckedChanged(object sender, EventArgs e)
