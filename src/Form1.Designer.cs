@@ -10,7 +10,7 @@ namespace CALVIVIA
         /// Component initialization for the panel, emulator, memory and user info settings groups.
         /// Configures visual properties, events and child controls.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeSettingsAndUserInfo()
         {
             // guna2Button68
             this.guna2Button68.PressedColor = Color.FromArgb(16, 16, 16);
@@ -750,7 +750,7 @@ namespace CALVIVIA
         }
 
         /// <summary>
-        /// Creates the controls, configures them through the parts and sets up the form.
+        /// Creates the controls, configures them and sets up the form.
         /// </summary>
         private void InitializeComponent()
         {
@@ -811,7 +811,7 @@ namespace CALVIVIA
             this.settingsbutton = new Guna.UI2.WinForms.Guna2Button();
             this.userinfobutton = new Guna.UI2.WinForms.Guna2Button();
             this.SuspendLayout();
-            this.InitializeComponentPart7();
+            this.InitializeSettingsAndUserInfo();
 
             // guna2Button68 (third row frame of PANEL SETTINGS)
             this.guna2Button68.Location = new Point(8, 132);
