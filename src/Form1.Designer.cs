@@ -314,7 +314,7 @@ namespace CALVIVIA
             this.memorysettings.Name = "memorysettings";
             this.memorysettings.Size = new Size(248, 226);
             this.memorysettings.TabIndex = 24;
-            this.memorysettings.Paint += new System.Windows.Forms.PaintEventHandler(this.guna2Panel55_Paint);
+            this.memorysettings.Paint += new System.Windows.Forms.PaintEventHandler(this.memorysettings_Paint);
 
             // guna2Panel60
             this.guna2Panel60.BackColor = Color.FromArgb(16, 16, 16);
@@ -603,7 +603,7 @@ namespace CALVIVIA
             this.userinfo.Name = "userinfo";
             this.userinfo.Size = new Size(120, 76);
             this.userinfo.TabIndex = 26;
-            this.userinfo.Paint += new System.Windows.Forms.PaintEventHandler(this.guna2Panel35_Paint);
+            this.userinfo.Paint += new System.Windows.Forms.PaintEventHandler(this.userinfo_Paint);
 
             // guna2Panel66 (CPU container)
             this.guna2Panel66.BackColor = Color.FromArgb(16, 16, 16);
@@ -733,7 +733,7 @@ namespace CALVIVIA
             this.pcname.Size = new Size(31, 21);
             this.pcname.TabIndex = 24;
             this.pcname.Text = ".......";
-            this.pcname.Click += new System.EventHandler(this.guna2HtmlLabel96_Click);
+            this.pcname.Click += new System.EventHandler(this.pcname_Click);
 
             // guna2HtmlLabel89 (PC Name :)
             this.guna2HtmlLabel89.BackColor = Color.Transparent;

@@ -105,7 +105,7 @@ namespace CALVIVIA
             Choose(guna2CustomRadioButton5, guna2HtmlLabel78, guna2CustomRadioButton6);
         }
 
-        private void guna2Panel55_Paint(object sender, PaintEventArgs e)
+        private void memorysettings_Paint(object sender, PaintEventArgs e)
         {
         }
 
@@ -147,11 +147,11 @@ namespace CALVIVIA
             Choose(guna2CustomRadioButton3, guna2HtmlLabel80, MemoryOptions);
         }
 
-        private void guna2Panel35_Paint(object sender, PaintEventArgs e)
+        private void userinfo_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        private void guna2HtmlLabel96_Click(object sender, EventArgs e)
+        private void pcname_Click(object sender, EventArgs e)
         {
         }
     }
